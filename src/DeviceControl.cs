@@ -17,8 +17,7 @@ namespace BradeVel.Drivers.GEF_SNP
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
             // Keys are area codes and values are prefix strings. The Hashtable indexer replaces an
-            // existing key, so calling ControlInitialize again does not throw on the table, but
-            // the combo items are added a second time.
+            // existing key, so calling ControlInitialize again does not throw on the table.
             m_Tbl = new System.Collections.Hashtable();
 		}
 
@@ -73,6 +72,7 @@ namespace BradeVel.Drivers.GEF_SNP
             {
                 case "guidsystemdevice":
                     {
+                        cbds.Items.Clear();
                         // The system group offers only registers, code 0.
                         cbds.Items.Add("%R");
                         m_Tbl[0] = "%R";
@@ -80,6 +80,7 @@ namespace BradeVel.Drivers.GEF_SNP
                     }
                 case "guibitdevice":
                     {
+                        cbds.Items.Clear();
                         // Items are added in display order, not code order (%M 131 comes before %G
                         // 130, and %S 133 after %SC 136), so a drop-down index is not the area
                         // code; map through m_Tbl instead.
@@ -114,6 +115,7 @@ namespace BradeVel.Drivers.GEF_SNP
                     }
                 case "guiworddevice":
                     {
+                        cbds.Items.Clear();
                         cbds.Items.Add("%I");
                         m_Tbl[128] = "%I";
                         cbds.Items.Add("%Q");
