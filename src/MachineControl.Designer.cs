@@ -111,6 +111,7 @@ namespace BradeVel.Drivers.GEF_SNP
 			this.tInptCpuID.Visible = ((bool)(resources.GetObject("tInptCpuID.Visible")));
 			this.tInptCpuID.WordWrap = ((bool)(resources.GetObject("tInptCpuID.WordWrap")));
 			this.tInptCpuID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tInptCpuID_KeyPress);
+			this.tInptCpuID.TextChanged += new System.EventHandler(this.tInptCpuID_TextChanged);
 			// 
 			// bnDefault
 			// 
@@ -306,11 +307,11 @@ namespace BradeVel.Drivers.GEF_SNP
 			}
 			else
 			{
-				int len = this.tInptCpuID.TextLength;
-				for( int i = len; i < 7; i++ )
-					this.tInptCpuID.Text += " ";
+				string cpuidStr = this.tInptCpuID.Text;
+				for( int i = cpuidStr.Length; i < 7; i++ )
+					cpuidStr += " ";
 
-				m_api[String.Format("[node],{0}",DefCpuID)] = this.tInptCpuID.Text;
+				m_api[String.Format("[node],{0}",DefCpuID)] = cpuidStr;
 				this.tInptCpuID.Text = this.tInptCpuID.Text.Trim();
 			}
 
