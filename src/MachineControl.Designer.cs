@@ -312,7 +312,6 @@ namespace BradeVel.Drivers.GEF_SNP
 					cpuidStr += " ";
 
 				m_api[String.Format("[node],{0}",DefCpuID)] = cpuidStr;
-				this.tInptCpuID.Text = this.tInptCpuID.Text.Trim();
 			}
 
 			this.strOldCPUID = this.tInptCpuID.Text;
