@@ -274,14 +274,14 @@ namespace BradeVel.Drivers.GEF_SNP
 
 		public override uint DoDataExchange(bool bSave)
 		{
-			SetIdelTime(bSave);
+			SetIdleTime(bSave);
 
 			SetCPUID(bSave);
 
 			return 0;
 		}
 
-		private void SetIdelTime(bool bSave)
+		private void SetIdleTime(bool bSave)
 		{
 			this.DDX_Text(bSave, udIdleTime, String.Format("[node],{0}","IdleTime") );
 		}
