@@ -111,19 +111,19 @@ namespace BradeVel.Drivers.GEF_SNP
 			DDX_Radio(bSave, "rdFlowNone",	String.Format("[sio],{0}", "flow") , "1"); // none
 			DDX_Radio(bSave, "rdFlowEr",	String.Format("[sio],{0}", "flow") , "4"); // ER(DTR/DSR)
 
-			NumericUpDown cb;
+			NumericUpDown ud;
 
-			cb = (NumericUpDown)ControlGet("udTimeout");
-			this.DDX_Text(bSave, cb, String.Format("[sio],{0}", "timeout") );
-			decTimeoutOldVal = cb.Value;
+			ud = (NumericUpDown)ControlGet("udTimeout");
+			this.DDX_Text(bSave, ud, String.Format("[sio],{0}", "timeout") );
+			decTimeoutOldVal = ud.Value;
 
-			cb = (NumericUpDown)ControlGet("udRetry");
-			this.DDX_Text(bSave, cb, String.Format("[sio],{0}", "retry") );
-			decRetryOldVal = cb.Value;
+			ud = (NumericUpDown)ControlGet("udRetry");
+			this.DDX_Text(bSave, ud, String.Format("[sio],{0}", "retry") );
+			decRetryOldVal = ud.Value;
 
-			cb = (NumericUpDown)ControlGet("udTxWait");
-			this.DDX_Text(bSave, cb, String.Format("[sio],{0}", "txwait") );
-			decTxWaitOldVal = cb.Value;
+			ud = (NumericUpDown)ControlGet("udTxWait");
+			this.DDX_Text(bSave, ud, String.Format("[sio],{0}", "txwait") );
+			decTxWaitOldVal = ud.Value;
 
 			return 0;
 		}
